@@ -7,4 +7,5 @@ manager.RequestBanner();
 manager.RequestInterstitial();
 manager.ShowInsterstitial();
 new MyAdmobManager().SendMessage("Awake");
+manager.RequestBanner();
 manager.SendMessage("OnDestroy");

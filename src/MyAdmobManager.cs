@@ -34,17 +34,20 @@ public class MyAdmobManager : MonoBehaviour {
         DontDestroyOnLoad(gameObject);
     }
     private InterstitialAd _interstitial;
+    private BannerView _bannerView;
     private RewardBasedVideoAd _rewardBasedVideo;
 
     void OnDestroy()
     {
-        // Frees the interstitial when the surviving manager is destroyed.
+        // Frees the interstitial and banner when the surviving manager is destroyed.
         if (_interstitial != null) _interstitial.Destroy();
+        if (_bannerView != null) _bannerView.Destroy();
     }
     public void RequestBanner()
     {
         string _myBannerID = "YOUR_BANNER_AD_UNIT_ID";
-        BannerView _bannerView = new BannerView(_myBannerID, AdSize.SmartBanner, AdPosition.Top);
+        if (_bannerView != null) _bannerView.Destroy();
+        _bannerView = new BannerView(_myBannerID, AdSize.SmartBanner, AdPosition.Top);
         AdRequest _adRequest = new AdRequest.Builder().Build();
         _bannerView.LoadAd(_adRequest);
     }
@@ -52,6 +55,7 @@ public class MyAdmobManager : MonoBehaviour {
     {
         string _myVideoID = "YOUR_INTERSTITIAL_AD_UNIT_ID";
 
+        if (_interstitial != null) _interstitial.Destroy();
         _interstitial = new InterstitialAd(_myVideoID);
 
         AdRequest _adRequest = new AdRequest.Builder().Build();

@@ -26,6 +26,7 @@ public class BannerView {
     }
 
     public void LoadAd(AdRequest request) { Console.WriteLine("Loaded " + _description); }
+    public void Destroy() { Console.WriteLine("Destroyed " + _description); }
 }
 
 public class InterstitialAd {
